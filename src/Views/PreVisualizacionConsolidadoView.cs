@@ -7,6 +7,7 @@ using Vital.Windows;
 using System.Linq;
 using Vital.EVVOLIO.Services.Models;
 using Microsoft.Reporting.WinForms;
+using System.Security;
 using System.Security.Permissions;
 
 namespace Vital.EVVOLIO.Views

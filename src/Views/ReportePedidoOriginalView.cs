@@ -13,6 +13,7 @@ using Vital.EVVOLIO.Services.Models;
 using Vital.EVVOLIO.Services.Tools;
 using Microsoft.Reporting.WinForms;
 using Vital.EVVOLIO.Controllers;
+using System.Security;
 using System.Security.Permissions;
 
 
