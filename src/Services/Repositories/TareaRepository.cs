@@ -15,10 +15,10 @@ namespace Vital.EVVOLIO.Services.Repositories
         public List<ListadoConsolidadoMModel> GetConsolidadoMulticanal()
         {
             return BaseDatos.Consultar(@"
-                SELECT c.id_consolidado, c.fecha FROM consolidado c
+                SELECT c.id_consolidado FROM consolidado c
                 WHERE EXISTS (SELECT 1 FROM consolidado_articulo a WHERE a.id_consolidado = c.id_consolidado AND a.id_tarea IS NULL)
                 ORDER BY c.id_consolidado",
-                r => new ListadoConsolidadoMModel { IdConsolidadoM = r.GetInt32(0), Fecha = r.GetDateTime(1) });
+                r => new ListadoConsolidadoMModel { IdConsolidadoM = r.GetInt32(0) });
         }
 
         public List<ArmadorModel> GetArmadores()
