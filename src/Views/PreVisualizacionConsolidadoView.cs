@@ -55,6 +55,8 @@ namespace Vital.EVVOLIO.Views
         {
             ReportParameter param = new ReportParameter(nombre, valor);
             this.parametros.Add(param);
+            this.rvPreConsolidado.LocalReport.SetParameters(this.parametros);
+            this.rvPreConsolidado.RefreshReport();
         }
 
         private void btnConfirmarConsolidado_Click(object sender, EventArgs e)

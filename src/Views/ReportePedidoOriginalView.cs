@@ -97,12 +97,15 @@ namespace Vital.EVVOLIO.Views
 
         /// <summary>
         /// Parameters go into the list that OnLoad creates, so OnLoad must run first. Each OnLoad
-        /// replaces the list and drops any earlier entries.
+        /// replaces the list and drops any earlier entries. Each call hands the list to the report
+        /// and refreshes it.
         /// </summary>
         public void ArmarParametro(string nombre, string valor)
         {
             ReportParameter parameter = new ReportParameter(nombre, valor);
             parametros.Add(parameter);
+            rvPedidoOrigianl.LocalReport.SetParameters(parametros);
+            rvPedidoOrigianl.RefreshReport();
         }
 
 

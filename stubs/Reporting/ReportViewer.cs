@@ -1,7 +1,7 @@
 // Stand-in for Microsoft.Reporting.WinForms (the ReportViewer control, which no registry serves
 // here). It is not a renderer: RefreshReport loads the embedded RDLC by its name and shows each data
 // source's rows in a read-only grid whose columns are the fields of the report's data set of the
-// same name. A missing report or data set throws.
+// same name. A missing report or data set throws. Parameters are kept by name for the report.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -46,6 +46,14 @@ namespace Microsoft.Reporting.WinForms
         public Collection<ReportDataSource> DataSources { get; } = new Collection<ReportDataSource>();
         public string ReportEmbeddedResource { get; set; }
         public void SetBasePermissionsForSandboxAppDomain(PermissionSet permissions) { }
+
+        private readonly Dictionary<string, ReportParameter> parameters = new Dictionary<string, ReportParameter>();
+        public void SetParameters(IEnumerable<ReportParameter> parameters)
+        {
+            foreach (var parameter in parameters)
+                this.parameters[parameter.Name] = parameter;
+        }
+        public IList<ReportParameter> GetParameters() => parameters.Values.ToList();
     }
 
     public class ReportViewer : UserControl
