@@ -164,7 +164,7 @@ namespace Vital.EVVOLIO.Views
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
-            if (chkCO.Checked && chkComi.SelectedItem == null)
+            if (chkCO.Checked && chkComi.CheckedItems.Count == 0)
             {
                 CustomMessageBox.Show(string.Format("Debe seleccionar al menos un comisionista"), "Atencion",
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -237,7 +237,7 @@ namespace Vital.EVVOLIO.Views
         private void dgvPedidos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
-            if ((e.RowIndex >= 0) && (dgvPedidos.Rows.Count != 0))
+            if ((e.RowIndex >= 0) && (e.ColumnIndex >= 0) && (dgvPedidos.Rows.Count != 0))
             {
                 if (dgv.Columns[e.ColumnIndex].Name == "Detalle") MostrarDetallePedido();
             }
@@ -287,7 +287,13 @@ namespace Vital.EVVOLIO.Views
                     this.txtQtConsolidar.Text = "0";
                 }
                 //guardar la cantidad de botes a consolidar
-                ViewData.cantidad = Convert.ToInt32(this.txtQtConsolidar.Text);
+                int cantidad;
+                if (!int.TryParse(this.txtQtConsolidar.Text, out cantidad))
+                {
+                    CustomMessageBox.Show("La cantidad de bultos a consolidar no es válida.", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                ViewData.cantidad = cantidad;
                 //mostrar la prevsializacion
                 FlowManager.FireAction("GetPreVisualizacionConsolidadoM");
                 // Si existen errores de servidor los mostramos
