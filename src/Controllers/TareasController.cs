@@ -75,18 +75,18 @@ namespace Vital.EVVOLIO.Controllers
 
         public void AsignarArtConsolidadoM()
         {
-            int e = 1;
-            string x = string.Empty;
+            int resultado = 1;
+            string error = string.Empty;
 
 
             TareaRepository.AsignarArticulosArmador(ViewData.ArticulosAsignados, Convert.ToInt32(ViewData.IdConsolidadoM), ViewData.Persona,
                                                             ViewData.IdArmador,
-                                                            Convert.ToInt32(EnumTipoTarea.ConsolidadoM), out e, out x);
-            if (e == 0)
+                                                            Convert.ToInt32(EnumTipoTarea.ConsolidadoM), out resultado, out error);
+            if (resultado == 0)
             {
 
                 ViewData.Errors.Clear();
-                ViewData.Errors.Add("Error", x);
+                ViewData.Errors.Add("Error", error);
             }
         }
     }
