@@ -97,9 +97,9 @@ namespace Vital.EVVOLIO.Views
         private void ConfirmarConsolidado()
         {
 
-            List<PedidosAConsolidarModel> artsInconsolidado = ViewData.PedidosSeleccionados;
+            List<PedidosAConsolidarModel> pedidosSeleccionados = ViewData.PedidosSeleccionados;
 
-            if (artsInconsolidado.Where(x => string.IsNullOrEmpty(x.TransID)).Count() > 0)
+            if (pedidosSeleccionados.Where(x => string.IsNullOrEmpty(x.TransID)).Count() > 0)
             {
                 FlowManager.FireAction<int>("GoToStepFired", 3);
                 return;
