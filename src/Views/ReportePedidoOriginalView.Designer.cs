@@ -31,7 +31,7 @@ namespace Vital.EVVOLIO.Views
         {
             this.components = new System.ComponentModel.Container();
             this.DetallePedidoOriginalModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.rvPedidoOrigianl = new Microsoft.Reporting.WinForms.ReportViewer();
+            this.rvPedidoOriginal = new Microsoft.Reporting.WinForms.ReportViewer();
             ((System.ComponentModel.ISupportInitialize)(this.DetallePedidoOriginalModelBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
@@ -39,20 +39,20 @@ namespace Vital.EVVOLIO.Views
             // 
             this.DetallePedidoOriginalModelBindingSource.DataSource = typeof(Vital.EVVOLIO.Services.Models.DetallePedidoOriginalModel);
             // 
-            // rvPedidoOrigianl
+            // rvPedidoOriginal
             // 
-            this.rvPedidoOrigianl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rvPedidoOrigianl.LocalReport.ReportEmbeddedResource = "Vital.EVVOLIO.Reports.ReportePedOriginal.rdlc";
-            this.rvPedidoOrigianl.Location = new System.Drawing.Point(0, 0);
-            this.rvPedidoOrigianl.Name = "rvPedidoOrigianl";
-            this.rvPedidoOrigianl.Size = new System.Drawing.Size(675, 479);
-            this.rvPedidoOrigianl.TabIndex = 3;
+            this.rvPedidoOriginal.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rvPedidoOriginal.LocalReport.ReportEmbeddedResource = "Vital.EVVOLIO.Reports.ReportePedOriginal.rdlc";
+            this.rvPedidoOriginal.Location = new System.Drawing.Point(0, 0);
+            this.rvPedidoOriginal.Name = "rvPedidoOriginal";
+            this.rvPedidoOriginal.Size = new System.Drawing.Size(675, 479);
+            this.rvPedidoOriginal.TabIndex = 3;
             // 
             // ReportePedidoOriginalView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.rvPedidoOrigianl);
+            this.Controls.Add(this.rvPedidoOriginal);
             this.Name = "ReportePedidoOriginalView";
             this.Size = new System.Drawing.Size(675, 479);
             ((System.ComponentModel.ISupportInitialize)(this.DetallePedidoOriginalModelBindingSource)).EndInit();
@@ -63,7 +63,7 @@ namespace Vital.EVVOLIO.Views
         #endregion
 
         private System.Windows.Forms.BindingSource DetallePedidoOriginalModelBindingSource;
-        private Microsoft.Reporting.WinForms.ReportViewer rvPedidoOrigianl;
+        private Microsoft.Reporting.WinForms.ReportViewer rvPedidoOriginal;
 
     }
 }

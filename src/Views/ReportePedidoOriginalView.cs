@@ -73,20 +73,20 @@ namespace Vital.EVVOLIO.Views
                 PedidoOriginalModel detalleOriginal = viewData.PedidoOriginal;
 
                 //LIMPIA LOS DATASOURCE
-                rvPedidoOrigianl.LocalReport.DataSources.Clear();
+                rvPedidoOriginal.LocalReport.DataSources.Clear();
                 // Clearing first stops a repeated load from registering a second data source with
                 // the same name. The name must match the dataset in the embedded report.
-                rvPedidoOrigianl.LocalReport.DataSources.Add(new ReportDataSource("DsArticulo", detalleOriginal.detallePedido));
+                rvPedidoOriginal.LocalReport.DataSources.Add(new ReportDataSource("DsArticulo", detalleOriginal.detallePedido));
 
                 //DAR PERMISOS
                 PermissionSet permissions = new PermissionSet(PermissionState.Unrestricted);
-                rvPedidoOrigianl.LocalReport.SetBasePermissionsForSandboxAppDomain(permissions);
+                rvPedidoOriginal.LocalReport.SetBasePermissionsForSandboxAppDomain(permissions);
 
                 //EJECUTA EL REPORT
-                rvPedidoOrigianl.ProcessingMode = ProcessingMode.Local;
-                System.Drawing.Printing.PageSettings pagesettings = rvPedidoOrigianl.GetPageSettings();
-                rvPedidoOrigianl.SetPageSettings(pagesettings);
-                rvPedidoOrigianl.RefreshReport();
+                rvPedidoOriginal.ProcessingMode = ProcessingMode.Local;
+                System.Drawing.Printing.PageSettings pagesettings = rvPedidoOriginal.GetPageSettings();
+                rvPedidoOriginal.SetPageSettings(pagesettings);
+                rvPedidoOriginal.RefreshReport();
             }
             catch (Exception ex)
             {
@@ -104,8 +104,8 @@ namespace Vital.EVVOLIO.Views
         {
             ReportParameter parameter = new ReportParameter(nombre, valor);
             parametros.Add(parameter);
-            rvPedidoOrigianl.LocalReport.SetParameters(parametros);
-            rvPedidoOrigianl.RefreshReport();
+            rvPedidoOriginal.LocalReport.SetParameters(parametros);
+            rvPedidoOriginal.RefreshReport();
         }
 
 

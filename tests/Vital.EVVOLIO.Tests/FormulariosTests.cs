@@ -66,7 +66,7 @@ namespace Vital.EVVOLIO.Tests
                 using (var reporte = Application.OpenForms.OfType<ReportePedidoOriginalForm>().Single())
                 {
                     reporte.Controls.OfType<ReportePedidoOriginalView>().Single().ArmarParametro("Sucursal", "1");
-                    var visor = (ReportViewer)reporte.Controls.Find("rvPedidoOrigianl", true).Single();
+                    var visor = (ReportViewer)reporte.Controls.Find("rvPedidoOriginal", true).Single();
                     Assert.Equal("Sucursal=1", visor.LocalReport.GetParameters().Select(p => p.Name + "=" + p.Value).Single());
                 }
             }
