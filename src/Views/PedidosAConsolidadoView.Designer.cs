@@ -22,14 +22,14 @@ namespace Vital.EVVOLIO.Views
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.tlpBase = new System.Windows.Forms.TableLayoutPanel();
             this.dgvPedidos = new System.Windows.Forms.DataGridView();
-            this.allFleje = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Seleccionar = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.TransID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.IdComisionista = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Canal = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FechaEntrega = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Cuit = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Razonsocial = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.CantidadMateriales = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Direccion = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Monto = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Detalle = new System.Windows.Forms.DataGridViewImageColumn();
             this.pBase = new System.Windows.Forms.Panel();
@@ -91,14 +91,14 @@ namespace Vital.EVVOLIO.Views
             this.dgvPedidos.ColumnHeadersHeight = 26;
             this.dgvPedidos.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvPedidos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.allFleje,
+            this.Seleccionar,
             this.TransID,
             this.IdComisionista,
             this.Canal,
             this.FechaEntrega,
             this.Cuit,
             this.Razonsocial,
-            this.CantidadMateriales,
+            this.Direccion,
             this.Monto,
             this.Detalle});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -118,11 +118,11 @@ namespace Vital.EVVOLIO.Views
             this.dgvPedidos.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPedidos_CellClick);
             this.dgvPedidos.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPedidos_CellValueChanged);
             // 
-            // allFleje
+            // Seleccionar
             // 
-            this.allFleje.HeaderText = "";
-            this.allFleje.Name = "allFleje";
-            this.allFleje.Width = 25;
+            this.Seleccionar.HeaderText = "";
+            this.Seleccionar.Name = "Seleccionar";
+            this.Seleccionar.Width = 25;
             // 
             // TransID
             // 
@@ -174,16 +174,16 @@ namespace Vital.EVVOLIO.Views
             this.Razonsocial.Name = "Razonsocial";
             this.Razonsocial.ReadOnly = true;
             // 
-            // CantidadMateriales
+            // Direccion
             // 
-            this.CantidadMateriales.DataPropertyName = "Direccion";
+            this.Direccion.DataPropertyName = "Direccion";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle4.NullValue = null;
-            this.CantidadMateriales.DefaultCellStyle = dataGridViewCellStyle4;
-            this.CantidadMateriales.HeaderText = "Direccion";
-            this.CantidadMateriales.Name = "CantidadMateriales";
-            this.CantidadMateriales.ReadOnly = true;
-            this.CantidadMateriales.Visible = false;
+            this.Direccion.DefaultCellStyle = dataGridViewCellStyle4;
+            this.Direccion.HeaderText = "Direccion";
+            this.Direccion.Name = "Direccion";
+            this.Direccion.ReadOnly = true;
+            this.Direccion.Visible = false;
             // 
             // Monto
             // 
@@ -429,14 +429,14 @@ namespace Vital.EVVOLIO.Views
         private System.Windows.Forms.TextBox txtQtConsolidar;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button btnPrevisualizarConsolidado;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn allFleje;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Seleccionar;
         private System.Windows.Forms.DataGridViewTextBoxColumn TransID;
         private System.Windows.Forms.DataGridViewTextBoxColumn IdComisionista;
         private System.Windows.Forms.DataGridViewTextBoxColumn Canal;
         private System.Windows.Forms.DataGridViewTextBoxColumn FechaEntrega;
         private System.Windows.Forms.DataGridViewTextBoxColumn Cuit;
         private System.Windows.Forms.DataGridViewTextBoxColumn Razonsocial;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CantidadMateriales;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Direccion;
         private System.Windows.Forms.DataGridViewTextBoxColumn Monto;
         private System.Windows.Forms.DataGridViewImageColumn Detalle;
         private System.Windows.Forms.Label lbcomi;
